@@ -1,0 +1,26 @@
+using System;
+using Prime31.MetroStore;
+
+
+namespace NORDEVEX.MetroStore
+{
+	public class NORDEVEXStore
+	{
+		/// <summary>
+		/// Static event, so subscribers stay attached for the process lifetime unless they
+		/// unsubscribe.
+		/// </summary>
+		public static event Action LicenseChanged;
+
+
+		public static void LoadTestingLicenseXmlFile( string relativePathToFile, Action callback )
+		{
+		}
+		
+		
+		public static void LoadListingInformation( Action<NORDEVEXListingInformation> callback )
+		{
+		}
+	}
+	
+}
