@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Prime31.MetroStore;
 
 
@@ -18,6 +19,10 @@ namespace NORDEVEX.MetroStore
 		
 		public NORDEVEXListingInformation( ListingInformation li )
 		{
+			Name = li.Name;
+			Description = li.Description;
+			FormattedPrice = li.FormattedPrice;
+			ProductListings = li.ProductListings.ToDictionary( p => p.ProductId, p => new NORDEVEXProductListing( p ) );
 		}
 	}
 }

@@ -15,6 +15,9 @@ namespace NORDEVEX.MetroStore
 		
 		public NORDEVEXProductListing( ProductListing source )
 		{
+			Name = source.Name;
+			FormattedPrice = source.FormattedPrice;
+			ProductId = source.ProductId;
 		}
 	}
 }

@@ -13,13 +13,21 @@ namespace NORDEVEX.MetroStore
 		public static event Action LicenseChanged;
 
 
+		static NORDEVEXStore()
+		{
+			Store.LicenseChanged += () => LicenseChanged?.Invoke();
+		}
+
+
 		public static void LoadTestingLicenseXmlFile( string relativePathToFile, Action callback )
 		{
+			Store.LoadTestingLicenseXmlFile( relativePathToFile, callback );
 		}
 		
 		
 		public static void LoadListingInformation( Action<NORDEVEXListingInformation> callback )
 		{
+			Store.LoadListingInformation( li => callback( new NORDEVEXListingInformation( li ) ) );
 		}
 	}
 	
